@@ -1,0 +1,19 @@
+[System.Serializable]
+public class AxisMover : UnityEngine.MonoBehaviour
+{
+	public int speed = 5;
+	
+	public void Update()
+	{
+		// Scaling by deltaTime makes the move speed units per second instead of per frame.
+		float h = (UnityEngine.Input.GetAxis("Horizontal") * UnityEngine.Time.deltaTime * speed);
+		float i = (UnityEngine.Input.GetAxis("Vertical") * UnityEngine.Time.deltaTime * speed);
+		UnityEngine.Transform ownTransform = transform;
+		ownTransform.Translate(h, (((float)(0))), i);
+	}
+	
+	public void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,23 @@
+[System.Serializable]
+public class KillCounter : UnityEngine.MonoBehaviour
+{
+	public int kills = 0;
+	
+	public void OnGUI()
+	{
+		string h = (Boo.Lang.Runtime.RuntimeServices.op_Addition(kills, " Infidels Cleansed destroyed."));
+		// OnGUI can run several times per frame, so this branch raises kills on every GUI event
+		// while kills is zero or more.
+		if ((!((kills < 0))))
+		{
+			kills = ((((int)(checked((kills + 1))))));
+			UnityEngine.GUI.Label(new UnityEngine.Rect((((int)(checked((UnityEngine.Screen.width - 100))))), (((int)(30))), (((int)(100))), (((int)(20)))), h);
+			UnityEngine.Debug.Log(((object)("Quit it!")));
+		}
+	}
+	
+	public void Main()
+	{
+	}
+	
+}

@@ -1,0 +1,21 @@
+[System.Serializable]
+public class NewBehaviourScript : UnityEngine.MonoBehaviour
+{
+	public int speed = 5;
+	
+	/// <summary>
+	/// Same movement as AxisMover: axis input times deltaTime times speed.
+	/// </summary>
+	public void Update()
+	{
+		float h = (UnityEngine.Input.GetAxis("Horizontal") * UnityEngine.Time.deltaTime * speed);
+		float i = (UnityEngine.Input.GetAxis("Vertical") * UnityEngine.Time.deltaTime * speed);
+		UnityEngine.Transform ownTransform = transform;
+		ownTransform.Translate(h, (((float)(0))), i);
+	}
+	
+	public void Main()
+	{
+	}
+	
+}

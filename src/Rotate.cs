@@ -1,0 +1,15 @@
+[System.Serializable]
+public class Rotate : UnityEngine.MonoBehaviour
+{
+	/// <summary>
+	/// Empty Update; attaching this component does nothing.
+	/// </summary>
+	public void Update()
+	{
+	}
+	
+	public void Main()
+	{
+	}
+	
+}
