@@ -9,7 +9,7 @@ public class AxisMover : UnityEngine.MonoBehaviour
 		float h = (UnityEngine.Input.GetAxis("Horizontal") * UnityEngine.Time.deltaTime * speed);
 		float i = (UnityEngine.Input.GetAxis("Vertical") * UnityEngine.Time.deltaTime * speed);
 		UnityEngine.Transform ownTransform = transform;
-		ownTransform.Translate(h, (((float)(0))), i);
+		ownTransform.Translate(h, 0, i);
 	}
 	
 	public void Main()

@@ -9,32 +9,32 @@ public class IjklMover : UnityEngine.MonoBehaviour
 		if (UnityEngine.Input.GetKey("i"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((((float)(0))), (((float)(0))), 0.3f);
+			ownTransform.Translate(0, 0, 0.3f);
 		}
 		
 		if (UnityEngine.Input.GetKey("j"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate(((0.3f) * (-1)), (((float)(0))), (((float)(0))));
+			ownTransform.Translate(-0.3f, 0, 0);
 		}
 		
 		if (UnityEngine.Input.GetKey("l"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((0.3f), (((float)(0))), (((float)(0))));
+			ownTransform.Translate(0.3f, 0, 0);
 		}
 		
 		if (UnityEngine.Input.GetKey("k"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((((float)(0))), (((float)(0))), ((0.3f) * (-1)));
+			ownTransform.Translate(0, 0, -0.3f);
 		}
 		
 		// Holding h lifts 0.7 units per frame, matching f in WasdMover.
 		if (UnityEngine.Input.GetKey("h"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((((float)(0))), (0.7f), (((float)(0))));
+			ownTransform.Translate(0, 0.7f, 0);
 		}
 		
 	}

@@ -10,32 +10,32 @@ public class WasdMover : UnityEngine.MonoBehaviour
 		if (UnityEngine.Input.GetKey("w"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((((float)(0))), (((float)(0))), 0.3f);
+			ownTransform.Translate(0, 0, 0.3f);
 		}
 		
 		if (UnityEngine.Input.GetKey("a"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate(((0.3f) * (-1)), (((float)(0))), (((float)(0))));
+			ownTransform.Translate(-0.3f, 0, 0);
 		}
 		
 		if (UnityEngine.Input.GetKey("d"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((0.3f), (((float)(0))), (((float)(0))));
+			ownTransform.Translate(0.3f, 0, 0);
 		}
 		
 		if (UnityEngine.Input.GetKey("s"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((((float)(0))), (((float)(0))), ((0.3f) * (-1)));
+			ownTransform.Translate(0, 0, -0.3f);
 		}
 		
 		// Holding f lifts 0.7 units per frame; this script applies no gravity or limit.
 		if (UnityEngine.Input.GetKey("f"))
 		{
 			UnityEngine.Transform ownTransform = transform;
-			ownTransform.Translate((((float)(0))), (0.7f), (((float)(0))));
+			ownTransform.Translate(0, 0.7f, 0);
 		}
 		
 	}
