@@ -10,9 +10,9 @@ public class KillCounter : UnityEngine.MonoBehaviour
 		// while kills is zero or more.
 		if ((!((kills < 0))))
 		{
-			kills = ((((int)(checked((kills + 1))))));
-			UnityEngine.GUI.Label(new UnityEngine.Rect((((int)(checked((UnityEngine.Screen.width - 100))))), (((int)(30))), (((int)(100))), (((int)(20)))), h);
-			UnityEngine.Debug.Log(((object)("Quit it!")));
+			kills = checked(kills + 1);
+			UnityEngine.GUI.Label(new UnityEngine.Rect(UnityEngine.Screen.width - 100, 30, 100, 20), h);
+			UnityEngine.Debug.Log("Quit it!");
 		}
 	}
 	

@@ -26,7 +26,7 @@ public class ScoreTracker : UnityEngine.MonoBehaviour
 				// Caps kills at 3000 so the equality test below keeps matching on every later
 				// frame.
 				if ((kills < 3000))
-					kills = ((((int)(checked((kills + 1))))));
+					kills = checked(kills + 1);
 				// The label shows the count from before this frame's increment, e.g. "2999Points"
 				// on the frame that reaches 3000.
 				guiText.text = h;
@@ -34,7 +34,7 @@ public class ScoreTracker : UnityEngine.MonoBehaviour
 		if ((kills == 3000))
 		{
 			guiText.text = "YOU WIN!!!";
-			UnityEngine.Object.Destroy(Other, (((float)(0))));
+			UnityEngine.Object.Destroy(Other, 0);
 		}
 	}
 	
