@@ -7,9 +7,9 @@ public class AxisMover : UnityEngine.MonoBehaviour
 	{
 		// Scaling by deltaTime makes the move speed units per second instead of per frame.
 		float h = (UnityEngine.Input.GetAxis("Horizontal") * UnityEngine.Time.deltaTime * speed);
-		float i = (UnityEngine.Input.GetAxis("Vertical") * UnityEngine.Time.deltaTime * speed);
+		float v = (UnityEngine.Input.GetAxis("Vertical") * UnityEngine.Time.deltaTime * speed);
 		UnityEngine.Transform ownTransform = transform;
-		ownTransform.Translate(h, 0, i);
+		ownTransform.Translate(h, 0, v);
 	}
 	
 	public void Main()

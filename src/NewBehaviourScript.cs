@@ -9,9 +9,9 @@ public class NewBehaviourScript : UnityEngine.MonoBehaviour
 	public void Update()
 	{
 		float h = (UnityEngine.Input.GetAxis("Horizontal") * UnityEngine.Time.deltaTime * speed);
-		float i = (UnityEngine.Input.GetAxis("Vertical") * UnityEngine.Time.deltaTime * speed);
+		float v = (UnityEngine.Input.GetAxis("Vertical") * UnityEngine.Time.deltaTime * speed);
 		UnityEngine.Transform ownTransform = transform;
-		ownTransform.Translate(h, 0, i);
+		ownTransform.Translate(h, 0, v);
 	}
 	
 	public void Main()
